@@ -132,10 +132,9 @@ namespace cyvinex
         //筛选结果
         public string[] notContain(string[] numbers, string notContainText)
         {
-            // Splits on both ASCII and full-width commas. Any result containing a term as a
-            // substring is dropped, so the array can shrink. An empty term matches at index 0 and
-            // so removes every result.
-            string[] arrContent = notContainText.Split(new char[] { ',', '，' });
+            // Splits on both ASCII and full-width commas and skips empty terms. Any result
+            // containing a term as a substring is dropped, so the array can shrink.
+            string[] arrContent = notContainText.Split(new char[] { ',', '，' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (var term in arrContent)
             {
                 numbers = numbers.Where(x => x.IndexOf(term) == -1).ToArray();
@@ -172,8 +171,7 @@ namespace cyvinex
         public string[] NumberFilter(string[] numbers, string filterText)
         {
             // Removes exact matches only. Terms are split on ASCII commas and keep any surrounding
-            // spaces. ArrayList.Remove drops just the first equal entry, so a value that appears
-            // twice is removed once per listed term.
+            // spaces. Every entry equal to a listed term is removed.
             ArrayList arrfilter = new ArrayList();         //初始化一个ArrayList
             foreach (string numofarr in numbers)     //遍历数组numbers
             {
@@ -183,7 +181,8 @@ namespace cyvinex
             for (int i = 0; i < deleteText.Length; i++)      //遍历deleteText数组
             {
                 string numOfDelete = deleteText[i];                //将要删除的内容遍历出来，并给予numOfDelete
-                arrfilter.Remove(numOfDelete);           //将遍历出来的numOfDelete移除arrfilter
+                while (arrfilter.Contains(numOfDelete))
+                    arrfilter.Remove(numOfDelete);           //将遍历出来的numOfDelete移除arrfilter
             }
             string[] arrfilterarr = new string[arrfilter.Count];   //创建一个arrfilterarr，用来装剩余的数字
             arrfilter.CopyTo(arrfilterarr);
@@ -654,12 +653,12 @@ namespace cyvinex
         public string Relation(int count, string numberOld, string isOnly)
         {
             // Splits on ASCII comma, full-width comma and space, and drops empty pieces. IsNumeral
-            // then rejects minus signs, so only non-negative integers pass. Values too large for
-            // int parse as 0.
+            // then rejects minus signs, so only non-negative integers pass; no numbers at all is
+            // rejected too. Values too large for int parse as 0.
             string[] arrOld = numberOld.Split(new char[] { ',', '，', ' ' });
             arrOld = arrOld.Where(x => !string.IsNullOrEmpty(x)).ToArray();
             string strDelSpace = string.Join("", arrOld);
-            if (!IsNumeral(strDelSpace))
+            if (strDelSpace == "" || !IsNumeral(strDelSpace))
             {
                 MessageBox.Show("被关联数字：请勿输入非数字的符号(字符)", "cyvinex", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
                 return "";
