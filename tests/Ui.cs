@@ -16,7 +16,7 @@ namespace cyvinex.Tests
     {
         /// <summary>
         /// Runs action on this thread. Meanwhile a timer on the same thread hands every form that
-        /// opens to answer, once; answer must close it.
+        /// opens to answer, once; answer must close each modal one.
         /// </summary>
         public static void Answering(Action<Form> answer, Action action)
         {
