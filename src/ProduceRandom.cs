@@ -738,11 +738,22 @@ namespace cyvinex
             string[] arrOld = numberOld.Split(new char[] { ',', '，', ' ' });
             arrOld = arrOld.Where(x => !string.IsNullOrEmpty(x)).ToArray();
             int size = arrOld.Length;
+            if (size == 0)
+            {
+                MessageBox.Show("待选内容：请至少输入一项", "cyvinex", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                return "";
+            }
 
             string[] arrResults = new string[count];
             //如果是不重复操作
             if (isOnly == "不重复")
             {
+                // Prefix and suffix are the same on every line, so at most (distinct items)^length lines differ.
+                if (Math.Pow(arrOld.Distinct().Count(), length) < count)
+                {
+                    MessageBox.Show("生成个数过多", "cyvinex", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                    return "";
+                }
                 int i = 0;
                 while (i < count)
                 {

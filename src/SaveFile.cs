@@ -17,9 +17,8 @@ namespace cyvinex
             saveFileDialogTxt.FileName = "吴文中随机数" + DateTime.Now.ToString("yyyyMMddHHmm") + ".txt";
             if (saveFileDialogTxt.ShowDialog() == DialogResult.OK)
             {
-                // The true argument appends, so picking an existing file adds the text to its end
-                // instead of replacing it.
-                StreamWriter sw = new StreamWriter(saveFileDialogTxt.FileName, true);
+                // The false argument replaces an existing file, which the dialog has asked about.
+                StreamWriter sw = new StreamWriter(saveFileDialogTxt.FileName, false);
                 sw.Write(textContent);
                 sw.Close();
             }

@@ -22,9 +22,8 @@ namespace cyvinex
             {
                 isUpdate = "false";
             }
-            // Accepts "true" or "false" in any case. A null first line gives false, but other text
-            // throws here outside the try.
-            bool isUp = Convert.ToBoolean(isUpdate);
+            // Accepts "true" or "false" in any case; any other first line, or none, gives false.
+            bool.TryParse(isUpdate, out bool isUp);
             return isUp;
         }
 
@@ -41,6 +40,8 @@ namespace cyvinex
             StreamReader reader = new StreamReader(dataStream);
             //读取数据，赋值给数据
             string str = reader.ReadLine();
+            reader.Close();
+            wc.Dispose();
             //返回读取到的第一行
             return str;
         }

@@ -186,6 +186,16 @@ namespace cyvinex.Tests
         }
 
         [Fact]
+        public void SelectRefusesNoItemsAndMoreDistinctLinesThanTheItemsForm()
+        {
+            Produce("tabPageSelect", ("textBoxSelect", " , "));
+            Produce("tabPageSelect", ("numericSelectCount", 3), ("numericSelectLength", 1), ("textBoxSelect", "a a b"), ("comboBoxSelectOnly", "不重复"));
+
+            Assert.Equal(new[] { "待选内容：请至少输入一项", "生成个数过多" }, boxes);
+            Assert.Equal("", Ui.Find<TextBox>(form, "textBoxOutput").Text);
+        }
+
+        [Fact]
         public void SettingsAreUsedByTheNextGenerationAndKeptForTheNextStart()
         {
             var settings = new (string, object)[] { ("checkBoxSeparator", true), ("textBoxSeparator", ";"), ("checkBoxZeroBefore", true), ("checkBoxNotContain", true), ("textBoxNotContain", "5,") };
