@@ -256,6 +256,11 @@ namespace cyvinex
             }
             else
             {
+                if (Max < Min)
+                {
+                    MessageBox.Show("最小值不能大于最大值", "cyvinex", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                    return "";
+                }
                 for (int j = 0; j < Count; j++)
                 {
                     arrResults[j] = rd.Next(Min, Max).ToString();
@@ -386,6 +391,11 @@ namespace cyvinex
             // orderMax is exclusive: orderMin 5 and orderMax 8 yield 5, 6, 7. Equal bounds yield
             // "". Unlike PureNumber, no exclusion step or configured separator applies here.
             int count = orderMax - orderMin;
+            if (count < 0)
+            {
+                MessageBox.Show("最小值不能大于最大值", "cyvinex", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
+                return "";
+            }
             string[] numbers = new string[count];
             int i = 0;
             while (i < count)

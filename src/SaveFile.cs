@@ -26,9 +26,8 @@ namespace cyvinex
 
         public void SaveExcel(string textContent)
         {
-            // Each comma-separated value goes into its own row of column A. Text joined with
-            // "\r\n" ends up in a single cell.
-            string[] strContents = textContent.Split(new char[] { ',' });
+            // Each value separated by a comma or a line break goes into its own row of column A.
+            string[] strContents = textContent.Split(new string[] { ",", "\r\n" }, StringSplitOptions.None);
 
             SaveFileDialog saveFileDialogExcel = new SaveFileDialog();
             saveFileDialogExcel.Filter = "(*.xlsx)|*.xlsx|(*.xls)|*.xls|(*.*)|*.*";

@@ -134,6 +134,16 @@ namespace cyvinex.Tests
         }
 
         [Fact]
+        public void RangeGeneratorsRefuseAMinimumAboveTheMaximum()
+        {
+            Produce("tabPagePure", ("numericPureMin", 20), ("numericPureMax", 10));
+            Produce("tabPageOrder", ("numericOrderMin", 20), ("numericOrderMax", 10));
+
+            Assert.Equal(new[] { "最小值不能大于最大值", "最小值不能大于最大值" }, boxes);
+            Assert.Equal("", Ui.Find<TextBox>(form, "textBoxOutput").Text);
+        }
+
+        [Fact]
         public void SectionJoinsSectionsWithTheSeparator()
         {
             string output = Produce("tabPageSection", ("numericSectionCount", 2), ("numericSectionSectionCount", 3), ("numericSectionLength", 4),
@@ -230,11 +240,11 @@ namespace cyvinex.Tests
         public void ExportToExcelWritesEachValueInItsOwnRow()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
-            Ui.Find<TextBox>(form, "textBoxOutput").Text = "1,2,3";
+            Ui.Find<TextBox>(form, "textBoxOutput").Text = "1,2\r\n3";
 
             Click("toolStripMenuItemSaveExcel", path);
 
-            Assert.Equal(new[] { "1", "2", "3" }, File.ReadAllLines(path));
+            Assert.Equal("1" + Environment.NewLine + "2" + Environment.NewLine + "3" + Environment.NewLine, File.ReadAllText(path));
         }
 
         [Theory]
