@@ -758,7 +758,8 @@ namespace cyvinex
             //如果是不重复操作
             if (isOnly == "不重复")
             {
-                // Prefix and suffix are the same on every line, so at most (distinct items)^length lines differ.
+                // Prefix and suffix are the same on every line, so at most (distinct items)^length
+                // lines differ.
                 if (Math.Pow(arrOld.Distinct().Count(), length) < count)
                 {
                     MessageBox.Show("生成个数过多", "cyvinex", MessageBoxButtons.OKCancel, MessageBoxIcon.Error);
