@@ -113,7 +113,7 @@ namespace cyvinex
             {
                 arrRes[i] = arr[NextSecure(size)];
             }
-            return string.Join(separator, arrRes); ;
+            return string.Join(separator, arrRes);
         }
 
         //获取指定范围随机数
@@ -360,15 +360,15 @@ namespace cyvinex
                 string[] arrResults = new string[Count];
                 for (int i = 0; i < Count; i++)
                 {
-                    string derivedArr = this.GetRandomArr(arr, length, size, "");
+                    string strCode = this.GetRandomArr(arr, length, size, "");
                     if(isPre){
-                        derivedArr = prefixText + derivedArr;
+                        strCode = prefixText + strCode;
                     }
                     if (isSuf)
                     {
-                        derivedArr = derivedArr + suffixText;
+                        strCode = strCode + suffixText;
                     }
-                    arrResults[i] = derivedArr;
+                    arrResults[i] = strCode;
                 }
                 if (isAutoWrap)
                 {
@@ -400,8 +400,7 @@ namespace cyvinex
             int i = 0;
             while (i < count)
             {
-                string num = (orderMin + i).ToString();
-                numbers[i] = num;
+                numbers[i] = (orderMin + i).ToString();
                 i++;
             }
             //如果是删除数组值
@@ -577,52 +576,50 @@ namespace cyvinex
                 while (i < count)
                 {
                     //单行生成
-                    string derivedArrUser = this.GetRandomArr(arrUser, lengthUser, sizeUser, "");
-                    string derivedArrPW = this.GetRandomArr(arrPW, lengthPW, sizePw, "");
+                    string strUser = this.GetRandomArr(arrUser, lengthUser, sizeUser, "");
+                    string strPW = this.GetRandomArr(arrPW, lengthPW, sizePw, "");
                     if (isPreUser)
                     {
-                        derivedArrUser = preFixUser + derivedArrUser;
+                        strUser = preFixUser + strUser;
                     }
                     if (isSufUser)
                     {
-                        derivedArrUser = derivedArrUser + sufFixUser;
+                        strUser = strUser + sufFixUser;
                     }
                     if (isPrePW)
                     {
-                        derivedArrPW = preFixPW + derivedArrPW;
+                        strPW = preFixPW + strPW;
                     }
                     if (isSufPW)
                     {
-                        derivedArrPW = derivedArrPW + sufFixPW;
+                        strPW = strPW + sufFixPW;
                     }
-                    string arrResTwo = derivedArrUser + separator + derivedArrPW;
-                    
-                    arrResults[i] = arrResTwo;
+                    arrResults[i] = strUser + separator + strPW;
                     
                     // 单行生成结束
 
                     if (isOnlyUser && isOnlyPW)
                     {
-                        if ((!arrUserOnly.Contains(derivedArrUser)) && (!arrPWOnly.Contains(derivedArrPW)))
+                        if ((!arrUserOnly.Contains(strUser)) && (!arrPWOnly.Contains(strPW)))
                         {
-                            arrUserOnly[i] = derivedArrUser;
-                            arrPWOnly[i] = derivedArrPW;
+                            arrUserOnly[i] = strUser;
+                            arrPWOnly[i] = strPW;
                             i++;
                         }
                     }
                     else if (isOnlyUser)
                     {
-                        if (!arrUserOnly.Contains(derivedArrUser))
+                        if (!arrUserOnly.Contains(strUser))
                         {
-                            arrUserOnly[i] = derivedArrUser;
+                            arrUserOnly[i] = strUser;
                             i++;
                         }
                     }
                     else if (isOnlyPW)
                     {
-                        if (!arrPWOnly.Contains(derivedArrPW))
+                        if (!arrPWOnly.Contains(strPW))
                         {
-                            arrPWOnly[i] = derivedArrPW;
+                            arrPWOnly[i] = strPW;
                             i++;
                         }
                     }
